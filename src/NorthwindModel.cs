@@ -181,4 +181,128 @@ namespace TestOpenAccess.Models
             get;
         }
     }
+    
+    public partial class NorthwindModel : OpenAccessContext, INorthwindModelUnitOfWork
+    {
+        public NorthwindModel(string connection) : base(connection)
+        {
+        }
+        
+        public System.Linq.IQueryable<Territory> Territories { get { return this.GetAll<Territory>(); } }
+        public System.Linq.IQueryable<Supplier> Suppliers { get { return this.GetAll<Supplier>(); } }
+        public System.Linq.IQueryable<Shipper> Shippers { get { return this.GetAll<Shipper>(); } }
+        public System.Linq.IQueryable<Region> Regions { get { return this.GetAll<Region>(); } }
+        public System.Linq.IQueryable<Product> Products { get { return this.GetAll<Product>(); } }
+        public System.Linq.IQueryable<Order> Orders { get { return this.GetAll<Order>(); } }
+        public System.Linq.IQueryable<OrderDetail> OrderDetails { get { return this.GetAll<OrderDetail>(); } }
+        public System.Linq.IQueryable<Employee> Employees { get { return this.GetAll<Employee>(); } }
+        public System.Linq.IQueryable<Customer> Customers { get { return this.GetAll<Customer>(); } }
+        public System.Linq.IQueryable<CustomerDemographic> CustomerDemographics { get { return this.GetAll<CustomerDemographic>(); } }
+        public System.Linq.IQueryable<Category> Categories { get { return this.GetAll<Category>(); } }
+        public System.Linq.IQueryable<Aspnet_WebEvent_Event> Aspnet_WebEvent_Events { get { return this.GetAll<Aspnet_WebEvent_Event>(); } }
+        public System.Linq.IQueryable<Aspnet_User> Aspnet_Users { get { return this.GetAll<Aspnet_User>(); } }
+        public System.Linq.IQueryable<Aspnet_SchemaVersion> Aspnet_SchemaVersions { get { return this.GetAll<Aspnet_SchemaVersion>(); } }
+        public System.Linq.IQueryable<Aspnet_Role> Aspnet_Roles { get { return this.GetAll<Aspnet_Role>(); } }
+        public System.Linq.IQueryable<Aspnet_Profile> Aspnet_Profiles { get { return this.GetAll<Aspnet_Profile>(); } }
+        public System.Linq.IQueryable<Aspnet_PersonalizationPerUser> Aspnet_PersonalizationPerUsers { get { return this.GetAll<Aspnet_PersonalizationPerUser>(); } }
+        public System.Linq.IQueryable<Aspnet_PersonalizationAllUser> Aspnet_PersonalizationAllUsers { get { return this.GetAll<Aspnet_PersonalizationAllUser>(); } }
+        public System.Linq.IQueryable<Aspnet_Path> Aspnet_Paths { get { return this.GetAll<Aspnet_Path>(); } }
+        public System.Linq.IQueryable<Aspnet_Membership> Aspnet_Memberships { get { return this.GetAll<Aspnet_Membership>(); } }
+        public System.Linq.IQueryable<Aspnet_Application> Aspnet_Applications { get { return this.GetAll<Aspnet_Application>(); } }
+    }
+    
+    public  class Territory
+    {
+    }
+    
+    public  class Supplier
+    {
+    }
+    
+    public  class Shipper
+    {
+    }
+    
+    public  class Region
+    {
+    }
+    
+    public  class Product
+    {
+    }
+    
+    public  class Order
+    {
+    }
+    
+    public  class OrderDetail
+    {
+    }
+    
+    public  class Employee
+    {
+    }
+    
+    public  class Customer
+    {
+    }
+    
+    public  class CustomerDemographic
+    {
+    }
+    
+    public  class Category
+    {
+    }
+    
+    public  class Aspnet_WebEvent_Event
+    {
+    }
+    
+    public  class Aspnet_User
+    {
+    }
+    
+    public  class Aspnet_SchemaVersion
+    {
+    }
+    
+    public  class Aspnet_Role
+    {
+    }
+    
+    public  class Aspnet_Profile
+    {
+    }
+    
+    public  class Aspnet_PersonalizationPerUser
+    {
+    }
+    
+    public  class Aspnet_Path
+    {
+        
+        private System.Guid _pathId;
+        
+        [System.ComponentModel.DataAnnotations.Key]
+        public virtual System.Guid PathId
+        {
+            get
+            {
+                return this._pathId;
+            }
+            set
+            {
+                this._pathId = value;
+            }
+        }
+    }
+    
+    public  class Aspnet_Membership
+    {
+    }
+    
+    public  class Aspnet_Application
+    {
+    }
 }
