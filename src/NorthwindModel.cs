@@ -34,6 +34,7 @@ namespace TestOpenAccess.Models
         /// Key shared with the owning path, giving at most one all-users settings row per path.
         /// Members are virtual so the ORM can override them for change tracking and lazy loading.
         /// </summary>
+        [System.ComponentModel.DataAnnotations.Key]
         public virtual System.Guid PathId
         {
             get
@@ -77,6 +78,7 @@ namespace TestOpenAccess.Models
             }
         }
         
+        [System.ComponentModel.DataAnnotations.Schema.ForeignKey("PathId")]
         public virtual Aspnet_Path Aspnet_Path
         {
             get
