@@ -20,6 +20,7 @@ public class NorthwindModelTests
             Assert.Equal(2, territories.Count());
         }
     }
+
     [Fact]
     public void SettingsAreStoredUnderTheirPathOncePerPath()
     {
